@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace HOI4_Converter
+{
+    public partial class App : Application
+    {
+    }
+}
