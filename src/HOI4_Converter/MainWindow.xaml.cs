@@ -19,6 +19,7 @@ namespace HOI4_Converter
             // Creates the controls declared in MainWindow.xaml and assigns their named fields; no
             // handler may touch a control before this call.
             InitializeComponent();
+            Console.SetOut(new TextBoxWriter(Output));
         }
 
         public IntPtr MaxWorkingSet { get; set; }
@@ -27,6 +28,7 @@ namespace HOI4_Converter
 
         private void textBox_TextChanged(object sender, TextChangedEventArgs e)
         {
+            Output.ScrollToEnd();
         }
 
         /// <summary>
