@@ -13,7 +13,7 @@ namespace HOI4_Converter
             Tip.AppendText(
                 "1. Type the country tag in Tag." + Environment.NewLine +
                 "2. Tick a row under Use to show its flag and preview buttons, and type its ideology name." + Environment.NewLine +
-                "3. Click the row's flag button and pick its flag picture, at least 82×52 pixels." + Environment.NewLine +
+                "3. Click the row's flag button and pick its flag picture." + Environment.NewLine +
                 "4. Hover the row's preview button to see its flag." + Environment.NewLine +
                 "5. Choose the export folders with Select Large, Select Medium and Select Small." + Environment.NewLine +
                 "6. Convert writes <tag>_<ideology>.tga at 82×52, 41×26 and 10×7 into those folders for every ticked row with a flag.");

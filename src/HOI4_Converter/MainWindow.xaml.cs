@@ -36,7 +36,7 @@ namespace HOI4_Converter
         /// order from row 1 to row 12. Each row writes three TGA files, large, medium and small.
         /// The test is IsChecked != false, so an indeterminate (null) box counts as checked; only
         /// an explicit unchecked state skips a row. Nothing here catches exceptions. If any step
-        /// fails, for example an image that cannot be read or is too small, the whole handler ends:
+        /// fails, for example an image that cannot be read, the whole handler ends:
         /// rows already done keep their files and later rows are not attempted.
         /// </summary>
         private void Convert_Click(object sender, RoutedEventArgs e)
@@ -66,15 +66,15 @@ namespace HOI4_Converter
             {
                 // Each size pass opens the flag file again, and GDI+ keeps that file open until
                 // `bitmap` is disposed at the end of this block. `source` is a separate in-memory
-                // bitmap of the same size. Clone crops the top-left 82×52 of `source` into 32-bit
-                // ARGB. Clone throws OutOfMemoryException when that rectangle falls outside the
-                // image, so every flag must be at least 82 pixels wide and 52 high. A 60×40
-                // picture fails here, before any of its three files is written. Graphics.FromImage
-                // throws for indexed pixel formats, so the clone's format must stay non-indexed.
+                // bitmap of the same size. `resized` is a new, fully transparent 82×52 bitmap in
+                // 32-bit ARGB, so a flag of any size, smaller ones included, can be drawn into it.
+                // Graphics.FromImage throws for indexed pixel formats, so its format must stay
+                // non-indexed.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX1.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     // These settings control the resampling in the following DrawImage. Bicubic
                     // interpolation suits the large reduction a flag usually undergoes.
@@ -87,9 +87,12 @@ namespace HOI4_Converter
                     // DrawImage scales the whole source into the 82×52 rectangle without keeping
                     // its proportions. An 820×520 flag shrinks by 10 on both axes. A 600×400 flag
                     // shrinks by about 7.3 across and 7.7 down, so it comes out slightly
-                    // stretched. Drawing uses source-over blending, so wherever the scaled flag is
-                    // partly transparent, the cropped corner already in `resized` shows through.
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    // stretched. Because `resized` starts transparent, the flag's own transparency
+                    // is kept. The TileFlipXY wrap mode makes the resampling at the borders read
+                    // mirrored flag pixels instead of transparent ones, so an opaque flag keeps
+                    // opaque edges.
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     // Uses the conversion to TGA from TGA_Converter. It must come after DrawImage
                     // so the saved image holds the scaled flag, and inside this block, because
                     // `resized` and `graphics` are disposed at its end.
@@ -105,18 +108,19 @@ namespace HOI4_Converter
                 }
 
                 // The medium pass repeats the large one at 41×26, exactly half of 82×52 on each
-                // axis, so the large and medium files keep the same shape. It needs the flag to be
-                // at least 41×26, but the large pass has already required more.
+                // axis, so the large and medium files keep the same shape.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX1.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_1.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -127,14 +131,16 @@ namespace HOI4_Converter
                 // therefore comes out roughly a tenth narrower than the large one.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX1.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_1.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -157,14 +163,16 @@ namespace HOI4_Converter
                 // in all twelve rows.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX2.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_2.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -172,14 +180,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX2.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_2.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -187,14 +197,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX2.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_2.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -213,14 +225,16 @@ namespace HOI4_Converter
                 // Ideology_3.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX3.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_3.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -228,14 +242,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX3.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_3.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -243,14 +259,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX3.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_3.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -269,14 +287,16 @@ namespace HOI4_Converter
                 // Ideology_4.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX4.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_4.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -284,14 +304,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX4.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_4.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -299,14 +321,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX4.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_4.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -325,14 +349,16 @@ namespace HOI4_Converter
                 // Ideology_5.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX5.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_5.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -340,14 +366,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX5.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_5.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -355,14 +383,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX5.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_5.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -381,14 +411,16 @@ namespace HOI4_Converter
                 // Ideology_6.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX6.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_6.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -396,14 +428,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX6.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_6.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -411,14 +445,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX6.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_6.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -437,14 +473,16 @@ namespace HOI4_Converter
                 // Ideology_7.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX7.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_7.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -452,14 +490,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX7.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_7.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -467,14 +507,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX7.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_7.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -493,14 +535,16 @@ namespace HOI4_Converter
                 // Ideology_8.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX8.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_8.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -508,14 +552,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX8.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_8.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -523,14 +569,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX8.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_8.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -549,14 +597,16 @@ namespace HOI4_Converter
                 // Ideology_9.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX9.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_9.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -564,14 +614,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX9.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_9.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -579,14 +631,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX9.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_9.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -605,14 +659,16 @@ namespace HOI4_Converter
                 // Ideology_10.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX10.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_10.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -620,14 +676,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX10.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_10.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -635,14 +693,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX10.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_10.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -661,14 +721,16 @@ namespace HOI4_Converter
                 // Ideology_11.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX11.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_11.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -676,14 +738,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX11.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_11.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -691,14 +755,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX11.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_11.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -718,14 +784,16 @@ namespace HOI4_Converter
                 // rows' files already written.
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX12.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 82, 52), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(82, 52, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 82, 52), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Large = (TGA)resized;
                     tga_Large.Save($@"{LPath.Text}/{Tag.Text}_{Ideology_12.Text}.tga");
                     Console.WriteLine("Converted Large");
@@ -733,14 +801,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX12.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 41, 26), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(41, 26, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 41, 26), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Medium = (TGA)resized;
                     tga_Medium.Save($@"{MPath.Text}/{Tag.Text}_{Ideology_12.Text}.tga");
                     Console.WriteLine("Converted Medium");
@@ -748,14 +818,16 @@ namespace HOI4_Converter
 
                 using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Ideology_Path_TBX12.Text))
                 using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(bitmap))
-                using (System.Drawing.Bitmap resized = source.Clone(new System.Drawing.Rectangle(0, 0, 10, 7), System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+                using (System.Drawing.Bitmap resized = new System.Drawing.Bitmap(10, 7, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(resized))
+                using (System.Drawing.Imaging.ImageAttributes edges = new System.Drawing.Imaging.ImageAttributes())
                 {
                     graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7));
+                    edges.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, 10, 7), 0, 0, source.Width, source.Height, System.Drawing.GraphicsUnit.Pixel, edges);
                     TGA tga_Small = (TGA)resized;
                     tga_Small.Save($@"{SPath.Text}/{Tag.Text}_{Ideology_12.Text}.tga");
                     Console.WriteLine("Converted Small");
@@ -1119,7 +1191,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                    var fileSelection = new OpenFileDialog();
+                    var fileSelection = fileDialog;
 
                     // Filter entries come in "label|pattern" pairs. The second entry allows any
                     // file to be chosen; a file that is not an image fails only later, when
@@ -1154,7 +1226,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1182,7 +1254,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1210,7 +1282,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1238,7 +1310,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1266,7 +1338,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1294,7 +1366,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1322,7 +1394,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1350,7 +1422,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1378,7 +1450,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1406,7 +1478,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
@@ -1434,7 +1506,7 @@ namespace HOI4_Converter
         {
             using (var fileDialog = new OpenFileDialog())
             {
-                var fileSelection = new OpenFileDialog();
+                var fileSelection = fileDialog;
 
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
