@@ -1189,10 +1189,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_1_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                    var fileSelection = fileDialog;
-
                     // Filter entries come in "label|pattern" pairs. The second entry allows any
                     // file to be chosen; a file that is not an image fails only later, when
                     // Convert_Click builds a Bitmap from it and gets an ArgumentException.
@@ -1206,10 +1204,6 @@ namespace HOI4_Converter
                     // On Cancel the previously stored path stays in place.
                     if (result == System.Windows.Forms.DialogResult.OK)
                     {
-                        var filename = fileSelection.FileName;
-                        var selectedFilePath = fileSelection.FileNames;
-                        var file = Path.GetDirectoryName(fileSelection.FileName);
-
                         // FileName is an absolute path, which the preview needs in order to build
                         // a file Uri.
                         Ideology_Path_TBX1.Text = fileSelection.FileName;
@@ -1224,10 +1218,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_2_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1236,10 +1228,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX2.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1252,10 +1240,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_3_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1264,10 +1250,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX3.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1280,10 +1262,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_4_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1292,10 +1272,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX4.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1308,10 +1284,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_5_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1320,10 +1294,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX5.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1336,10 +1306,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_6_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1348,10 +1316,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX6.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1364,10 +1328,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_7_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1376,10 +1338,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX7.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1392,10 +1350,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_8_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1404,10 +1360,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX8.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1420,10 +1372,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_9_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1432,10 +1382,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX9.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1448,10 +1394,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_10_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1460,10 +1404,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX10.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1476,10 +1416,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_11_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1488,10 +1426,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX11.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
@@ -1504,10 +1438,8 @@ namespace HOI4_Converter
         /// </summary>
         private void SelectFlag_12_Click(object sender, RoutedEventArgs e)
         {
-            using (var fileDialog = new OpenFileDialog())
+            using (var fileSelection = new OpenFileDialog())
             {
-                var fileSelection = fileDialog;
-
                 fileSelection.Filter = "PNG Files (*.png)|*.png|All files (*.*)|*.*";
                 fileSelection.FilterIndex = 1;
                 fileSelection.Multiselect = false;
@@ -1516,10 +1448,6 @@ namespace HOI4_Converter
 
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    var filename = fileSelection.FileName;
-                    var selectedFilePath = fileSelection.FileNames;
-                    var file = Path.GetDirectoryName(fileSelection.FileName);
-
                     Ideology_Path_TBX12.Text = fileSelection.FileName;
 
                     System.Windows.Forms.MessageBox.Show("Flag Selected: " + fileSelection.FileName, "Flag Selection");
