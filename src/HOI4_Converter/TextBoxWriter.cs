@@ -26,5 +26,14 @@ namespace HOI4_Converter
         {
             textBox.AppendText(value.ToString());
         }
+
+        /// <summary>
+        /// Write(string) and WriteLine(string) end here. Appending the whole run at once raises
+        /// TextChanged, and so scrolls the box, once per message instead of once per character.
+        /// </summary>
+        public override void Write(char[] buffer, int index, int count)
+        {
+            textBox.AppendText(new string(buffer, index, count));
+        }
     }
 }
